@@ -74,15 +74,29 @@ public class SelfTrackingTests
     }
 
     [Fact]
-    public void MoveToDeletedRaisesObjectStateChanging()
+    public void MoveToDeletedRaisesObjectStateChangingAndClearsNavigationProperties()
     {
-        var country = new Core_Country();
+        var country = new ClearingCountry();
         country.MarkAsUnchanged();
         var states = new List<ObjectState>();
         country.ChangeTracker.ObjectStateChanging += (sender, e) => states.Add(e.NewState);
+
+        country.ChangeTracker.State = ObjectState.Modified;
+        Assert.False(country.Cleared);
         country.ChangeTracker.State = ObjectState.Deleted;
-        Assert.Equal(new[] { ObjectState.Deleted }, states);
+        Assert.True(country.Cleared);
+        Assert.Equal(new[] { ObjectState.Modified, ObjectState.Deleted }, states);
         Assert.Equal(ObjectState.Deleted, country.ChangeTracker.State);
+    }
+
+    private class ClearingCountry : Core_Country
+    {
+        public bool Cleared;
+
+        protected override void ClearNavigationProperties()
+        {
+            Cleared = true;
+        }
     }
 
     [Fact]
