@@ -69,7 +69,7 @@ namespace EzLabel
         /// </summary>
         public IDictionary<string, EntityKey> ReferenceKeys
         {
-            get { return _referenceKeys ?? (_referenceKeys = new Dictionary<string, EntityKey>()); }
+            get { return _referenceKeys; }
         }
     }
 
