@@ -25,16 +25,21 @@ public class SqlServerStandIn : DbConfiguration
         SetProviderServices(InvariantName, new SqliteProviderServices());
     }
 
+    // Matches only where an even number of quotes follows, that is outside string literals, so
+    // a value written into the SQL keeps its text.
+    private const string OutsideLiterals = "(?=(?:[^']*'[^']*')*[^']*$)";
+
     /// <summary>
     /// Turns the T-SQL that EF6's SQL Server provider writes into SQL that SQLite runs.
     /// </summary>
     private static string ToSqlite(string sql)
     {
-        sql = sql.Replace("[dbo].", "").Replace("(max)", "");
-        sql = sql.Replace("INSERT [", "INSERT INTO [").Replace("DELETE [", "DELETE FROM [");
-        sql = Regex.Replace(sql, @"\bN'", "'");
+        sql = Regex.Replace(sql, @"(\[dbo\]\.|\(max\))" + OutsideLiterals, "");
+        sql = Regex.Replace(sql, @"INSERT \[" + OutsideLiterals, "INSERT INTO [");
+        sql = Regex.Replace(sql, @"DELETE \[" + OutsideLiterals, "DELETE FROM [");
+        sql = Regex.Replace(sql, @"\bN(?=')" + OutsideLiterals, "");
         Match top;
-        while ((top = Regex.Match(sql, @"TOP \(([^()]+)\) ")).Success)
+        while ((top = Regex.Match(sql, @"TOP \(([^()]+)\) " + OutsideLiterals)).Success)
         {
             int end = EndOfSelect(sql, top.Index);
             sql = sql.Substring(0, top.Index) + sql.Substring(top.Index + top.Length, end - top.Index - top.Length)

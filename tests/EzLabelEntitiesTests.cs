@@ -16,14 +16,13 @@ public class EzLabelEntitiesTests
         var id = Guid.NewGuid();
         using (var context = new EzLabelEntities(_connectionString))
         {
-            context.bus_agents.AddObject(new bus_agents { Agent_ID = id, Agent_Code = "AG1", Agent_Name = "Agent one" });
+            context.bus_agents.AddObject(new bus_agents { Agent_ID = id, Agent_Code = "AG1", Agent_Name = "N'Djamena depot" });
             context.SaveChanges();
         }
         using (var context = new EzLabelEntities(_connectionString))
         {
-            var agent = context.bus_agents.Single(a => a.Agent_Code == "AG1");
+            var agent = context.bus_agents.Single(a => a.Agent_Name == "N'Djamena depot");
             Assert.Equal(id, agent.Agent_ID);
-            Assert.Equal("Agent one", agent.Agent_Name);
             Assert.Equal(ObjectState.Unchanged, agent.ChangeTracker.State);
             Assert.False(agent.ChangeTracker.ChangeTrackingEnabled);
         }
