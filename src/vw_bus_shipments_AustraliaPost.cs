@@ -1197,8 +1197,8 @@ namespace EzLabel
         private ObjectChangeTracker _changeTracker;
     
         /// <summary>
-        /// The tracker is itself a data member, so the recorded state and the tracking flag travel
-        /// with the row between services.
+        /// The tracker is itself a data member, so the recorded state travels with the row between
+        /// services.
         /// </summary>
         [DataMember]
         public ObjectChangeTracker ChangeTracker

@@ -1092,9 +1092,8 @@ namespace EzLabel
         private ObjectChangeTracker _changeTracker;
     
         /// <summary>
-        /// The tracker is a data member, so the record's state and tracking flag travel with it
-        /// between client and server. The receiving side can then tell whether the record is new,
-        /// edited or deleted.
+        /// The tracker is a data member, so the record's state travels with it between client and
+        /// server. The receiving side can then tell whether the record is new, edited or deleted.
         /// </summary>
         [DataMember]
         public ObjectChangeTracker ChangeTracker
